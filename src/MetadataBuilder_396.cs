@@ -1,0 +1,38 @@
+using Uno;
+using Uno.UI;
+using Uno.UI.Xaml;
+using System.ComponentModel;
+
+namespace UnoBrotli.Wasm
+{
+	/// <summary>
+	/// Bindable metadata provider for type <see cref="global::Windows.UI.Xaml.Documents.Inline"/>.
+	/// </summary>
+	internal static class MetadataBuilder_396
+	{
+		/// <summary>
+		/// Builds an instance of <see cref="global::Uno.UI.DataBinding.IBindableType"/> type to provide bindable metadata for the <see cref="global::Windows.UI.Xaml.Documents.Inline"/> type.
+		/// </summary>
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		/// <summary>
+		/// Builds an instance of <see cref="global::Uno.UI.DataBinding.IBindableType"/> type to provide bindable metadata for the <see cref="global::Windows.UI.Xaml.Documents.Inline"/> type.
+		/// </summary>
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				metadataProvider: 92,
+				type: typeof(global::Windows.UI.Xaml.Documents.Inline)
+			);
+
+
+			global::UnoBrotli.Wasm.MetadataBuilder_392.Build(bindableType);
+
+
+			return bindableType;
+		}
+	}
+}

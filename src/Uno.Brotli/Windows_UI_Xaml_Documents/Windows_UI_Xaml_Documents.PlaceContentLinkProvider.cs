@@ -1,0 +1,47 @@
+using Uno.Extensions;
+using Uno.UI.DataBinding;
+using Uno.Logging;
+
+#pragma warning disable 105
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI;
+using Uno.Extensions;
+using Uno;
+using Bindable = Windows.UI.Xaml.Data.BindableAttribute;
+using Windows.UI.Core;
+using Windows.UI.Xaml.Documents;
+
+namespace UnoBrotli.Wasm
+{
+    internal static class MetadataBuilder_406
+    {
+        internal static IBindableType Build()
+            => Build(default(BindableType));
+
+        internal static IBindableType Build(BindableType parent)
+        {
+            var builder = parent ?? new BindableType(
+                id: 4,
+                type: typeof(global::Windows.UI.Xaml.Documents.PlaceContentLinkProvider));
+
+            MetadataBuilder_398.Build(builder);
+
+            if (parent == null)
+            {
+                builder.AddActivator(CreateInstance);
+            }
+
+            return builder;
+        }
+
+        private static object CreateInstance()
+            => new global::Windows.UI.Xaml.Documents.PlaceContentLinkProvider();
+    }
+}

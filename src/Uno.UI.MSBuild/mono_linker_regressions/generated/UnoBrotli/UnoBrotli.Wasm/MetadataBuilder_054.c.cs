@@ -1,0 +1,19 @@
+using Uno.UI.DataBinding;
+
+namespace UnoBrotli.Wasm
+{
+	internal static class MetadataBuilder_054
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var owner = parent ?? new Uno.UI.DataBinding.BindableType(12, typeof(global::Windows.UI.Xaml.Automation.Peers.SliderAutomationPeer));
+			MetadataBuilder_055.Build(owner);
+			return owner;
+		}
+	}
+}

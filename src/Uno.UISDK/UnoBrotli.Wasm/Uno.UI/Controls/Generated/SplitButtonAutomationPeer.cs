@@ -1,0 +1,40 @@
+using Windows.UI.Xaml;
+using Uno.ChangeHints;
+using Uno.Extensions;
+using Uno.UI.DataBinding;
+using Uno;
+using System.Dynamic;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Documents;
+using Windows.Graphics.Display;
+using Windows.UI.ViewManagement;
+using System.Runtime.CompilerServices;
+using Windows.UI.Core;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Text;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml.Automation;
+
+namespace UnoBrotli.Wasm
+{
+	internal static class MetadataBuilder_273
+	{
+		internal static IBindableType Build() => MetadataBuilder_273.Build(null);
+
+		internal static IBindableType Build(BindableType parent)
+		{
+			var type = parent ?? new BindableType(7, typeof(global::Windows.UI.Xaml.Controls.SplitButtonAutomationPeer));
+
+			MetadataBuilder_042.Build(type);
+
+			type.AddProperty("ExpandCollapseState", typeof(global::Windows.UI.Xaml.Automation.ExpandCollapseState), (PropertyGetterHandler) GetExpandCollapseState, null);
+
+			return type;
+		}
+
+		private static object GetExpandCollapseState(object instance, DependencyPropertyValuePrecedences? precedence)
+			=> ((global::Windows.UI.Xaml.Controls.SplitButtonAutomationPeer)instance).ExpandCollapseState;
+	}
+}

@@ -1,0 +1,90 @@
+using Uno.UI.DataBinding;
+using Uno;
+using Uno.UI;
+using Uno.Foundation;
+using Uno.UI.Xaml;
+
+
+namespace UnoBrotli.Wasm
+{
+	internal static partial class MetadataBuilder_143
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				/*id*/5,
+				/*type*/ typeof(global::Windows.UI.Xaml.Controls.AutoSuggestBoxSuggestionChosenEventArgs)
+			);
+
+
+
+			if(parent == null)
+			{
+				builder.AddActivator(CreateInstance);
+			}
+
+
+			builder.AddProperty(
+				name: "SelectedItem",
+				type: typeof(object),
+				getter: GetSelectedItem,
+				setter: null
+			);
+
+			builder.AddProperty(
+				name: "Dispatcher",
+				type: typeof(global::Windows.UI.Core.CoreDispatcher),
+				getter: GetDispatcher,
+				setter: null
+			);
+
+			builder.AddProperty(
+				name: "IsStoreInitialized",
+				type: typeof(bool),
+				getter: GetIsStoreInitialized,
+				setter: null
+			);
+
+			builder.AddProperty(
+				name: "DataContext",
+				type: typeof(object),
+				getter: GetDataContext,
+				setter: SetDataContext
+			);
+
+			builder.AddProperty(
+				name: "TemplatedParent",
+				type: typeof(global::Windows.UI.Xaml.DependencyObject),
+				getter: GetTemplatedParent,
+				setter: SetTemplatedParent
+			);
+
+			return builder;
+		}
+		private static object CreateInstance() => new global::Windows.UI.Xaml.Controls.AutoSuggestBoxSuggestionChosenEventArgs();
+
+		private static object GetSelectedItem(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+			=> ((global::Windows.UI.Xaml.Controls.AutoSuggestBoxSuggestionChosenEventArgs)instance).SelectedItem;
+
+		private static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+			=> ((global::Windows.UI.Xaml.Controls.AutoSuggestBoxSuggestionChosenEventArgs)instance).Dispatcher;
+
+		private static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+			=> ((global::Windows.UI.Xaml.Controls.AutoSuggestBoxSuggestionChosenEventArgs)instance).IsStoreInitialized;
+
+		private static object GetDataContext(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+			=> ((global::Windows.UI.Xaml.DependencyObject)instance).GetValue(global::Windows.UI.Xaml.Controls.AutoSuggestBoxSuggestionChosenEventArgs.DataContextProperty, precedence);
+
+		private static void SetDataContext(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+			=> ((global::Windows.UI.Xaml.DependencyObject)instance).SetValue(global::Windows.UI.Xaml.Controls.AutoSuggestBoxSuggestionChosenEventArgs.DataContextProperty, value, precedence);
+
+		private static object GetTemplatedParent(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+			=> ((global::Windows.UI.Xaml.DependencyObject)instance).GetValue(global::Windows.UI.Xaml.Controls.AutoSuggestBoxSuggestionChosenEventArgs.TemplatedParentProperty, precedence);
+
+		private static void SetTemplatedParent(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+			=> ((global::Windows.UI.Xaml.DependencyObject)instance).SetValue(global::Windows.UI.Xaml.Controls.AutoSuggestBoxSuggestionChosenEventArgs.TemplatedParentProperty, value, precedence);
+	}
+}
