@@ -43,7 +43,6 @@ namespace Windows.Media.Core { }
 namespace Windows.Media.Devices.Core { }
 namespace Windows.Media.Editing { }
 namespace Windows.Media.MediaProperties { }
-namespace Windows.Media.Playback { }
 namespace Windows.Media.Protection.PlayReady { }
 namespace Windows.Media.SpeechRecognition { }
 namespace Windows.Networking.BackgroundTransfer { }
@@ -62,7 +61,6 @@ namespace Windows.Storage.Pickers { }
 namespace Windows.Storage.Pickers.Provider { }
 namespace Windows.Storage.Provider { }
 namespace Windows.Storage.Search { }
-namespace Windows.System { }
 namespace Windows.System.Display { }
 namespace Windows.System.Power { }
 namespace Windows.System.Profile { }
@@ -74,7 +72,6 @@ namespace Windows.UI.Composition.Interactions { }
 namespace Windows.UI.Composition.Scenes { }
 namespace Windows.UI.Core.AnimationMetrics { }
 namespace Windows.UI.Core.Preview { }
-namespace Windows.UI.Input.Inking { }
 namespace Windows.UI.Input.Inking.Analysis { }
 namespace Windows.UI.Notifications { }
 namespace Windows.UI.Popups { }

@@ -140,12 +140,30 @@ namespace Windows.UI.Xaml.Automation.Peers
 	public class PasswordBoxAutomationPeer : FrameworkElementAutomationPeer { }
 	public class PersonPictureAutomationPeer : FrameworkElementAutomationPeer { }
 	public class PickerFlyoutPresenterAutomationPeer : FrameworkElementAutomationPeer { }
-	public class PivotAutomationPeer : ItemsControlAutomationPeer { }
+	public class PivotAutomationPeer : ItemsControlAutomationPeer
+	{
+		public bool CanSelectMultiple { get; }
+		public bool HorizontallyScrollable { get; }
+		public double HorizontalScrollPercent { get; }
+		public double HorizontalViewSize { get; }
+		public bool IsSelectionRequired { get; }
+		public bool VerticallyScrollable { get; }
+		public double VerticalScrollPercent { get; }
+		public double VerticalViewSize { get; }
+	}
 	public class PivotItemAutomationPeer : FrameworkElementAutomationPeer { }
-	public class PivotItemDataAutomationPeer : ItemAutomationPeer { }
+	public class PivotItemDataAutomationPeer : ItemAutomationPeer
+	{
+		public bool IsSelected { get; }
+		public global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple SelectionContainer { get; }
+	}
 	public class ProgressBarAutomationPeer : RangeBaseAutomationPeer { }
 	public class ProgressRingAutomationPeer : FrameworkElementAutomationPeer { }
-	public class RadioButtonAutomationPeer : ToggleButtonAutomationPeer { }
+	public class RadioButtonAutomationPeer : ToggleButtonAutomationPeer
+	{
+		public bool IsSelected { get; }
+		public global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple SelectionContainer { get; }
+	}
 	public class RangeBaseAutomationPeer : FrameworkElementAutomationPeer
 	{
 		public global::System.Boolean IsReadOnly { get; }
@@ -161,7 +179,15 @@ namespace Windows.UI.Xaml.Automation.Peers
 	public class RichTextBlockAutomationPeer : FrameworkElementAutomationPeer { }
 	public class RichTextBlockOverflowAutomationPeer : FrameworkElementAutomationPeer { }
 	public class ScrollBarAutomationPeer : RangeBaseAutomationPeer { }
-	public class ScrollViewerAutomationPeer : FrameworkElementAutomationPeer { }
+	public class ScrollViewerAutomationPeer : FrameworkElementAutomationPeer
+	{
+		public bool HorizontallyScrollable { get; }
+		public double HorizontalScrollPercent { get; }
+		public double HorizontalViewSize { get; }
+		public bool VerticallyScrollable { get; }
+		public double VerticalScrollPercent { get; }
+		public double VerticalViewSize { get; }
+	}
 	public class SearchBoxAutomationPeer : FrameworkElementAutomationPeer { }
 	public class SelectorAutomationPeer : ItemsControlAutomationPeer
 	{
@@ -173,7 +199,10 @@ namespace Windows.UI.Xaml.Automation.Peers
 		public global::System.Boolean IsSelected { get; }
 		public global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple SelectionContainer { get; }
 	}
-	public class SemanticZoomAutomationPeer : FrameworkElementAutomationPeer { }
+	public class SemanticZoomAutomationPeer : FrameworkElementAutomationPeer
+	{
+		public global::Windows.UI.Xaml.Automation.ToggleState ToggleState { get; }
+	}
 	public class SettingsFlyoutAutomationPeer : FrameworkElementAutomationPeer { }
 	public class SliderAutomationPeer : RangeBaseAutomationPeer { }
 	public class TextBlockAutomationPeer : FrameworkElementAutomationPeer { }
@@ -185,8 +214,17 @@ namespace Windows.UI.Xaml.Automation.Peers
 	{
 		public global::Windows.UI.Xaml.Automation.ToggleState ToggleState { get; }
 	}
-	public class ToggleMenuFlyoutItemAutomationPeer : FrameworkElementAutomationPeer { }
-	public class ToggleSwitchAutomationPeer : FrameworkElementAutomationPeer { }
-	public class TreeViewItemAutomationPeer : ListViewItemAutomationPeer { }
+	public class ToggleMenuFlyoutItemAutomationPeer : FrameworkElementAutomationPeer
+	{
+		public global::Windows.UI.Xaml.Automation.ToggleState ToggleState { get; }
+	}
+	public class ToggleSwitchAutomationPeer : FrameworkElementAutomationPeer
+	{
+		public global::Windows.UI.Xaml.Automation.ToggleState ToggleState { get; }
+	}
+	public class TreeViewItemAutomationPeer : ListViewItemAutomationPeer
+	{
+		public global::Windows.UI.Xaml.Automation.ExpandCollapseState ExpandCollapseState { get; }
+	}
 	public class TreeViewListAutomationPeer : ListViewAutomationPeer { }
 }

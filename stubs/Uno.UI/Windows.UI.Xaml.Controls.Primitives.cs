@@ -187,7 +187,70 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public static readonly global::Windows.UI.Xaml.DependencyProperty DisabledProperty = new("Disabled");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty EnabledProperty = new("Enabled");
 	}
-	public class ListViewItemPresenter : global::Windows.UI.Xaml.Controls.ContentPresenter { }
+	public class ListViewItemPresenter : global::Windows.UI.Xaml.Controls.ContentPresenter
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxBorderBrushProperty = new("CheckBoxBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxBrushProperty = new("CheckBoxBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxCornerRadiusProperty = new("CheckBoxCornerRadius");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxDisabledBorderBrushProperty = new("CheckBoxDisabledBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxDisabledBrushProperty = new("CheckBoxDisabledBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxPointerOverBorderBrushProperty = new("CheckBoxPointerOverBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxPointerOverBrushProperty = new("CheckBoxPointerOverBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxPressedBorderBrushProperty = new("CheckBoxPressedBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxPressedBrushProperty = new("CheckBoxPressedBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxSelectedBrushProperty = new("CheckBoxSelectedBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxSelectedDisabledBrushProperty = new("CheckBoxSelectedDisabledBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxSelectedPointerOverBrushProperty = new("CheckBoxSelectedPointerOverBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBoxSelectedPressedBrushProperty = new("CheckBoxSelectedPressedBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckBrushProperty = new("CheckBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckDisabledBrushProperty = new("CheckDisabledBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckHintBrushProperty = new("CheckHintBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckModeProperty = new("CheckMode");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckPressedBrushProperty = new("CheckPressedBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CheckSelectingBrushProperty = new("CheckSelectingBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentMarginProperty = new("ContentMargin");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DisabledOpacityProperty = new("DisabledOpacity");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DragBackgroundProperty = new("DragBackground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DragForegroundProperty = new("DragForeground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DragOpacityProperty = new("DragOpacity");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FocusBorderBrushProperty = new("FocusBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FocusSecondaryBorderBrushProperty = new("FocusSecondaryBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ListViewItemPresenterHorizontalContentAlignmentProperty = new("ListViewItemPresenterHorizontalContentAlignment");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ListViewItemPresenterPaddingProperty = new("ListViewItemPresenterPadding");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ListViewItemPresenterVerticalContentAlignmentProperty = new("ListViewItemPresenterVerticalContentAlignment");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PlaceholderBackgroundProperty = new("PlaceholderBackground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PointerOverBackgroundMarginProperty = new("PointerOverBackgroundMargin");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PointerOverBackgroundProperty = new("PointerOverBackground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PointerOverBorderBrushProperty = new("PointerOverBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PointerOverForegroundProperty = new("PointerOverForeground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PressedBackgroundProperty = new("PressedBackground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ReorderHintOffsetProperty = new("ReorderHintOffset");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty RevealBackgroundProperty = new("RevealBackground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty RevealBackgroundShowsAboveContentProperty = new("RevealBackgroundShowsAboveContent");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty RevealBorderBrushProperty = new("RevealBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty RevealBorderThicknessProperty = new("RevealBorderThickness");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedBackgroundProperty = new("SelectedBackground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedBorderBrushProperty = new("SelectedBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedBorderThicknessProperty = new("SelectedBorderThickness");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedDisabledBackgroundProperty = new("SelectedDisabledBackground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedDisabledBorderBrushProperty = new("SelectedDisabledBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedForegroundProperty = new("SelectedForeground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedInnerBorderBrushProperty = new("SelectedInnerBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedPointerOverBackgroundProperty = new("SelectedPointerOverBackground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedPointerOverBorderBrushProperty = new("SelectedPointerOverBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedPressedBackgroundProperty = new("SelectedPressedBackground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedPressedBorderBrushProperty = new("SelectedPressedBorderBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectionCheckMarkVisualEnabledProperty = new("SelectionCheckMarkVisualEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectionIndicatorBrushProperty = new("SelectionIndicatorBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectionIndicatorCornerRadiusProperty = new("SelectionIndicatorCornerRadius");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectionIndicatorDisabledBrushProperty = new("SelectionIndicatorDisabledBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectionIndicatorModeProperty = new("SelectionIndicatorMode");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectionIndicatorPointerOverBrushProperty = new("SelectionIndicatorPointerOverBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectionIndicatorPressedBrushProperty = new("SelectionIndicatorPressedBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectionIndicatorVisualEnabledProperty = new("SelectionIndicatorVisualEnabled");
+	}
+	public class ListViewItemPresenterCheckMode { }
+	public class ListViewItemPresenterSelectionIndicatorMode { }
 	public class ListViewItemTemplateSettings : global::Windows.UI.Xaml.DependencyObject
 	{
 		public int DragItemsCount { get; }
@@ -256,8 +319,22 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public static readonly global::Windows.UI.Xaml.DependencyProperty LightDismissOverlayModeProperty = new("LightDismissOverlayMode");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty VerticalOffsetProperty = new("VerticalOffset");
 	}
-	public class ProgressBarTemplateSettings : global::Windows.UI.Xaml.DependencyObject { }
-	public class ProgressRingTemplateSettings : global::Windows.UI.Xaml.DependencyObject { }
+	public class ProgressBarTemplateSettings : global::Windows.UI.Xaml.DependencyObject
+	{
+		public double ContainerAnimationEndPosition { get; }
+		public double ContainerAnimationStartPosition { get; }
+		public double EllipseAnimationEndPosition { get; }
+		public double EllipseAnimationWellPosition { get; }
+		public double EllipseDiameter { get; }
+		public double EllipseOffset { get; }
+		public double IndicatorLengthDelta { get; }
+	}
+	public class ProgressRingTemplateSettings : global::Windows.UI.Xaml.DependencyObject
+	{
+		public double EllipseDiameter { get; }
+		public global::Windows.UI.Xaml.Thickness EllipseOffset { get; }
+		public double MaxSideLength { get; }
+	}
 	public class RangeBase : global::Windows.UI.Xaml.Controls.Control
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty ActualValueProperty = new("ActualValue");
@@ -272,7 +349,13 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public static readonly global::Windows.UI.Xaml.DependencyProperty DelayProperty = new("Delay");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty IntervalProperty = new("Interval");
 	}
-	public class ScrollBar : RangeBase { }
+	public class ScrollBar : RangeBase
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IndicatorModeProperty = new("IndicatorMode");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OrientationProperty = new("Orientation");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ViewportSizeProperty = new("ViewportSize");
+	}
+	public class ScrollingIndicatorMode { }
 	public class Selector : global::Windows.UI.Xaml.Controls.ItemsControl
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty IsSynchronizedWithCurrentItemProperty = new("IsSynchronizedWithCurrentItem");
@@ -285,7 +368,15 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty IsSelectedProperty = new("IsSelected");
 	}
-	public class SettingsFlyoutTemplateSettings : global::Windows.UI.Xaml.DependencyObject { }
+	public class SettingsFlyoutTemplateSettings : global::Windows.UI.Xaml.DependencyObject
+	{
+		public global::Windows.UI.Xaml.Media.Brush BorderBrush { get; }
+		public global::Windows.UI.Xaml.Thickness BorderThickness { get; }
+		public global::Windows.UI.Xaml.Media.Animation.TransitionCollection ContentTransitions { get; }
+		public global::Windows.UI.Xaml.Media.Brush HeaderBackground { get; }
+		public global::Windows.UI.Xaml.Media.Brush HeaderForeground { get; }
+		public global::Windows.UI.Xaml.Media.ImageSource IconSource { get; }
+	}
 	public class SliderSnapsTo { }
 	public class SnapPointsAlignment { }
 	public class SplitViewTemplateSettings : global::Windows.UI.Xaml.DependencyObject

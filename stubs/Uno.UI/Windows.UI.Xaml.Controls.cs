@@ -239,6 +239,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly global::Windows.UI.Xaml.DependencyProperty WidthProperty = new("Width");
 		public double ActualWidth { get; }
 	}
+	public class ColumnDefinitionCollection { }
 	public class ComboBox : ListViewBase
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty DescriptionProperty = new("Description");
@@ -417,7 +418,12 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly global::Windows.UI.Xaml.DependencyProperty YearFormatProperty = new("YearFormat");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty YearVisibleProperty = new("YearVisible");
 	}
-	public class DatePickerFlyoutItem : global::Windows.UI.Xaml.DependencyObject { }
+	public class DatePickerFlyoutItem : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PrimaryTextProperty = new("PrimaryText");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SecondaryTextProperty = new("SecondaryText");
+		public global::System.Type Type { get; }
+	}
 	public class DatePickerSelector : ContentControl
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty DateProperty = new("Date");
@@ -428,26 +434,106 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly global::Windows.UI.Xaml.DependencyProperty YearVisibleProperty = new("YearVisible");
 	}
 	public class DropDownButton : Button { }
-	public class DropDownButtonAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ButtonAutomationPeer { }
-	public class FlipView : global::Windows.UI.Xaml.Controls.Primitives.Selector { }
+	public class DropDownButtonAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ButtonAutomationPeer
+	{
+		public global::Windows.UI.Xaml.Automation.ExpandCollapseState ExpandCollapseState { get; }
+	}
+	public class FlipView : global::Windows.UI.Xaml.Controls.Primitives.Selector
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty UseTouchAnimationsForAllNavigationProperty = new("UseTouchAnimationsForAllNavigation");
+	}
 	public class FlipViewItem : global::Windows.UI.Xaml.Controls.Primitives.SelectorItem { }
-	public class Flyout : global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase { }
+	public class Flyout : global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentProperty = new("Content");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FlyoutPresenterStyleProperty = new("FlyoutPresenterStyle");
+	}
 	public class FlyoutPresenter : ContentControl { }
-	public class FontIcon : IconElement { }
-	public class FontIconSource : IconSource { }
-	public class Frame : ContentControl { }
-	public class Grid : Panel { }
+	public class FontIcon : IconElement
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontFamilyProperty = new("FontFamily");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontSizeProperty = new("FontSize");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontStyleProperty = new("FontStyle");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontWeightProperty = new("FontWeight");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty GlyphProperty = new("Glyph");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsTextScaleFactorEnabledProperty = new("IsTextScaleFactorEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MirroredWhenRightToLeftProperty = new("MirroredWhenRightToLeft");
+	}
+	public class FontIconSource : IconSource
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontFamilyProperty = new("FontFamily");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontSizeProperty = new("FontSize");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontStyleProperty = new("FontStyle");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontWeightProperty = new("FontWeight");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty GlyphProperty = new("Glyph");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsTextScaleFactorEnabledProperty = new("IsTextScaleFactorEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MirroredWhenRightToLeftProperty = new("MirroredWhenRightToLeft");
+	}
+	public class Frame : ContentControl
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty BackStackDepthProperty = new("BackStackDepth");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty BackStackProperty = new("BackStack");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CacheSizeProperty = new("CacheSize");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CanGoBackProperty = new("CanGoBack");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CanGoForwardProperty = new("CanGoForward");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CurrentSourcePageTypeProperty = new("CurrentSourcePageType");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ForwardStackProperty = new("ForwardStack");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsNavigationStackEnabledProperty = new("IsNavigationStackEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SourcePageTypeProperty = new("SourcePageType");
+	}
+	public class Grid : Panel
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty BackgroundSizingProperty = new("BackgroundSizing");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ColumnSpacingProperty = new("ColumnSpacing");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty RowSpacingProperty = new("RowSpacing");
+		public ColumnDefinitionCollection ColumnDefinitions { get; }
+		public RowDefinitionCollection RowDefinitions { get; }
+	}
 	public class GridView : ListViewBase { }
 	public class GridViewHeaderItem : ListViewBaseHeaderItem { }
-	public class GridViewItem : global::Windows.UI.Xaml.Controls.Primitives.SelectorItem { }
+	public class GridViewItem : global::Windows.UI.Xaml.Controls.Primitives.SelectorItem
+	{
+		public global::Windows.UI.Xaml.Controls.Primitives.GridViewItemTemplateSettings TemplateSettings { get; }
+	}
 	public class GroupItem : ContentControl { }
 	public class GroupStyle { }
 	public class GroupStyleSelector { }
-	public class HandwritingView : Control { }
+	public class HandwritingPanelPlacementAlignment { }
+	public class HandwritingView : Control
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AreCandidatesEnabledProperty = new("AreCandidatesEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsCommandBarOpenProperty = new("IsCommandBarOpen");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsOpenProperty = new("IsOpen");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsSwitchToKeyboardEnabledProperty = new("IsSwitchToKeyboardEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PlacementAlignmentProperty = new("PlacementAlignment");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PlacementTargetProperty = new("PlacementTarget");
+		public global::Windows.UI.Core.CoreInputDeviceTypes InputDeviceTypes { get; set; }
+	}
 	public class HtmlImage : global::Windows.UI.Xaml.UIElement { }
-	public class Hub : Control { }
-	public class HubSection : Control { }
-	public class HyperlinkButton : global::Windows.UI.Xaml.Controls.Primitives.ButtonBase { }
+	public class Hub : Control
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DefaultSectionIndexProperty = new("DefaultSectionIndex");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HeaderProperty = new("Header");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HeaderTemplateProperty = new("HeaderTemplate");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsActiveViewProperty = new("IsActiveView");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsZoomedInViewProperty = new("IsZoomedInView");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OrientationProperty = new("Orientation");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SemanticZoomOwnerProperty = new("SemanticZoomOwner");
+		public global::Windows.Foundation.Collections.IObservableVector<global::System.Object> SectionHeaders { get; }
+		public global::System.Collections.Generic.IList<HubSection> Sections { get; }
+		public global::System.Collections.Generic.IList<HubSection> SectionsInView { get; }
+	}
+	public class HubSection : Control
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentTemplateProperty = new("ContentTemplate");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HeaderProperty = new("Header");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HeaderTemplateProperty = new("HeaderTemplate");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsHeaderInteractiveProperty = new("IsHeaderInteractive");
+	}
+	public class HyperlinkButton : global::Windows.UI.Xaml.Controls.Primitives.ButtonBase
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty NavigateUriProperty = new("NavigateUri");
+	}
 	public interface IAnimatedVisualSource { }
 	public interface ICommandBarElement { }
 	public class IconElement : global::Windows.UI.Xaml.FrameworkElement
@@ -458,27 +544,105 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty ForegroundProperty = new("Foreground");
 	}
-	public class IconSourceElement : IconElement { }
-	public class Image : global::Windows.UI.Xaml.FrameworkElement { }
+	public class IconSourceElement : IconElement
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IconSourceProperty = new("IconSource");
+	}
+	public class Image : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty NineGridProperty = new("NineGrid");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PlayToSourceProperty = new("PlayToSource");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SourceProperty = new("Source");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty StretchProperty = new("Stretch");
+	}
 	public class ImplicitTextBlock : TextBlock { }
-	public class InkCanvas : global::Windows.UI.Xaml.FrameworkElement { }
-	public class InkToolbar : Control { }
+	public class IncrementalLoadingTrigger { }
+	public class InkCanvas : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public global::Windows.UI.Input.Inking.InkPresenter InkPresenter { get; }
+	}
+	public class InkToolbar : Control
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ActiveToolProperty = new("ActiveTool");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ButtonFlyoutPlacementProperty = new("ButtonFlyoutPlacement");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ChildrenProperty = new("Children");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty InitialControlsProperty = new("InitialControls");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty InkDrawingAttributesProperty = new("InkDrawingAttributes");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsRulerButtonCheckedProperty = new("IsRulerButtonChecked");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsStencilButtonCheckedProperty = new("IsStencilButtonChecked");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OrientationProperty = new("Orientation");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TargetInkCanvasProperty = new("TargetInkCanvas");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TargetInkPresenterProperty = new("TargetInkPresenter");
+	}
 	public class InkToolbarBallpointPenButton : InkToolbarPenButton { }
+	public class InkToolbarButtonFlyoutPlacement { }
 	public class InkToolbarCustomPen : global::Windows.UI.Xaml.DependencyObject { }
-	public class InkToolbarCustomPenButton : InkToolbarPenButton { }
+	public class InkToolbarCustomPenButton : InkToolbarPenButton
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ConfigurationContentProperty = new("ConfigurationContent");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CustomPenProperty = new("CustomPen");
+	}
 	public class InkToolbarCustomToggleButton : InkToolbarToggleButton { }
-	public class InkToolbarCustomToolButton : InkToolbarToolButton { }
-	public class InkToolbarEraserButton : InkToolbarToolButton { }
-	public class InkToolbarFlyoutItem : global::Windows.UI.Xaml.Controls.Primitives.ButtonBase { }
+	public class InkToolbarCustomToolButton : InkToolbarToolButton
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ConfigurationContentProperty = new("ConfigurationContent");
+	}
+	public class InkToolbarEraserButton : InkToolbarToolButton
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsClearAllVisibleProperty = new("IsClearAllVisible");
+	}
+	public class InkToolbarFlyoutItem : global::Windows.UI.Xaml.Controls.Primitives.ButtonBase
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsCheckedProperty = new("IsChecked");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty KindProperty = new("Kind");
+	}
+	public class InkToolbarFlyoutItemKind { }
 	public class InkToolbarHighlighterButton : InkToolbarPenButton { }
-	public class InkToolbarMenuButton : global::Windows.UI.Xaml.Controls.Primitives.ToggleButton { }
-	public class InkToolbarPenButton : InkToolbarToolButton { }
+	public class InkToolbarInitialControls { }
+	public class InkToolbarMenuButton : global::Windows.UI.Xaml.Controls.Primitives.ToggleButton
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsExtensionGlyphShownProperty = new("IsExtensionGlyphShown");
+		public InkToolbarMenuKind MenuKind { get; }
+	}
+	public class InkToolbarMenuKind { }
+	public class InkToolbarPenButton : InkToolbarToolButton
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MaxStrokeWidthProperty = new("MaxStrokeWidth");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MinStrokeWidthProperty = new("MinStrokeWidth");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PaletteProperty = new("Palette");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedBrushIndexProperty = new("SelectedBrushIndex");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedBrushProperty = new("SelectedBrush");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedStrokeWidthProperty = new("SelectedStrokeWidth");
+	}
 	public class InkToolbarPencilButton : InkToolbarPenButton { }
-	public class InkToolbarPenConfigurationControl : Control { }
-	public class InkToolbarRulerButton : InkToolbarToggleButton { }
-	public class InkToolbarStencilButton : InkToolbarMenuButton { }
-	public class InkToolbarToggleButton : CheckBox { }
-	public class InkToolbarToolButton : RadioButton { }
+	public class InkToolbarPenConfigurationControl : Control
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PenButtonProperty = new("PenButton");
+	}
+	public class InkToolbarRulerButton : InkToolbarToggleButton
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty RulerProperty = new("Ruler");
+	}
+	public class InkToolbarStencilButton : InkToolbarMenuButton
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsProtractorItemVisibleProperty = new("IsProtractorItemVisible");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsRulerItemVisibleProperty = new("IsRulerItemVisible");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ProtractorProperty = new("Protractor");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty RulerProperty = new("Ruler");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedStencilProperty = new("SelectedStencil");
+	}
+	public class InkToolbarStencilKind { }
+	public class InkToolbarToggle { }
+	public class InkToolbarToggleButton : CheckBox
+	{
+		public InkToolbarToggle ToggleKind { get; }
+	}
+	public class InkToolbarTool { }
+	public class InkToolbarToolButton : RadioButton
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsExtensionGlyphShownProperty = new("IsExtensionGlyphShown");
+		public InkToolbarTool ToolKind { get; }
+	}
 	public interface ISemanticZoomInformation { }
 	public class ItemCollection { }
 	public class ItemContainerGenerator { }
@@ -500,8 +664,23 @@ namespace Windows.UI.Xaml.Controls
 		public Panel ItemsPanelRoot { get; set; }
 	}
 	public class ItemsPanelTemplate : global::Windows.UI.Xaml.FrameworkTemplate { }
-	public class ItemsPickedEventArgs : global::Windows.UI.Xaml.DependencyObject { }
-	public class ItemsPresenter : global::Windows.UI.Xaml.FrameworkElement { }
+	public class ItemsPickedEventArgs : global::Windows.UI.Xaml.DependencyObject
+	{
+		public global::System.Collections.Generic.IList<global::System.Object> AddedItems { get; }
+		public global::System.Collections.Generic.IList<global::System.Object> RemovedItems { get; }
+	}
+	public class ItemsPresenter : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FooterProperty = new("Footer");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FooterTemplateProperty = new("FooterTemplate");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FooterTransitionsProperty = new("FooterTransitions");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HeaderProperty = new("Header");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HeaderTemplateProperty = new("HeaderTemplate");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HeaderTransitionsProperty = new("HeaderTransitions");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PaddingProperty = new("Padding");
+		public bool AreHorizontalSnapPointsRegular { get; }
+		public bool AreVerticalSnapPointsRegular { get; }
+	}
 	public class ItemsStackPanel : Panel
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty AreStickyGroupHeadersEnabledProperty = new("AreStickyGroupHeadersEnabled");
@@ -556,16 +735,99 @@ namespace Windows.UI.Xaml.Controls
 	public class ListPickerFlyoutPresenter : Control { }
 	public class ListPickerFlyoutSelectionMode { }
 	public class ListView : ListViewBase { }
-	public class ListViewBase : global::Windows.UI.Xaml.Controls.Primitives.Selector { }
+	public class ListViewBase : global::Windows.UI.Xaml.Controls.Primitives.Selector
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CanDragItemsProperty = new("CanDragItems");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CanReorderItemsProperty = new("CanReorderItems");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DataFetchSizeProperty = new("DataFetchSize");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FooterProperty = new("Footer");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FooterTemplateProperty = new("FooterTemplate");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FooterTransitionsProperty = new("FooterTransitions");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HeaderProperty = new("Header");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HeaderTemplateProperty = new("HeaderTemplate");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HeaderTransitionsProperty = new("HeaderTransitions");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IncrementalLoadingThresholdProperty = new("IncrementalLoadingThreshold");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IncrementalLoadingTriggerProperty = new("IncrementalLoadingTrigger");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsActiveViewProperty = new("IsActiveView");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsItemClickEnabledProperty = new("IsItemClickEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsMultiSelectCheckBoxEnabledProperty = new("IsMultiSelectCheckBoxEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsSwipeEnabledProperty = new("IsSwipeEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsZoomedInViewProperty = new("IsZoomedInView");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ReorderModeProperty = new("ReorderMode");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectionModeProperty = new("SelectionMode");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SemanticZoomOwnerProperty = new("SemanticZoomOwner");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ShowsScrollingPlaceholdersProperty = new("ShowsScrollingPlaceholders");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SingleSelectionFollowsFocusProperty = new("SingleSelectionFollowsFocus");
+		public global::System.Collections.Generic.IList<object> SelectedItems { get; }
+		public global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Xaml.Data.ItemIndexRange> SelectedRanges { get; }
+	}
 	public class ListViewBaseHeaderItem : ContentControl { }
 	public class ListViewHeaderItem : ListViewBaseHeaderItem { }
 	public class ListViewItem : global::Windows.UI.Xaml.Controls.Primitives.SelectorItem
 	{
 		public global::Windows.UI.Xaml.Controls.Primitives.ListViewItemTemplateSettings TemplateSettings { get; }
 	}
-	public class MediaElement : global::Windows.UI.Xaml.FrameworkElement { }
-	public class MediaPlayerElement : Control { }
-	public class MediaPlayerPresenter : global::Windows.UI.Xaml.FrameworkElement { }
+	public class ListViewReorderMode { }
+	public class ListViewSelectionMode { }
+	public class MediaElement : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ActualStereo3DVideoPackingModeProperty = new("ActualStereo3DVideoPackingMode");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AreTransportControlsEnabledProperty = new("AreTransportControlsEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AspectRatioHeightProperty = new("AspectRatioHeight");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AspectRatioWidthProperty = new("AspectRatioWidth");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AudioCategoryProperty = new("AudioCategory");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AudioDeviceTypeProperty = new("AudioDeviceType");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AudioStreamCountProperty = new("AudioStreamCount");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AudioStreamIndexProperty = new("AudioStreamIndex");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AutoPlayProperty = new("AutoPlay");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty BalanceProperty = new("Balance");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty BufferingProgressProperty = new("BufferingProgress");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CanPauseProperty = new("CanPause");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CanSeekProperty = new("CanSeek");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CurrentStateProperty = new("CurrentState");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DefaultPlaybackRateProperty = new("DefaultPlaybackRate");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DownloadProgressOffsetProperty = new("DownloadProgressOffset");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DownloadProgressProperty = new("DownloadProgress");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsAudioOnlyProperty = new("IsAudioOnly");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsFullWindowProperty = new("IsFullWindow");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsLoopingProperty = new("IsLooping");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsMutedProperty = new("IsMuted");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsStereo3DVideoProperty = new("IsStereo3DVideo");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MarkersProperty = new("Markers");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty NaturalDurationProperty = new("NaturalDuration");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty NaturalVideoHeightProperty = new("NaturalVideoHeight");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty NaturalVideoWidthProperty = new("NaturalVideoWidth");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PlaybackRateProperty = new("PlaybackRate");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PlayToPreferredSourceUriProperty = new("PlayToPreferredSourceUri");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PlayToSourceProperty = new("PlayToSource");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PositionProperty = new("Position");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PosterSourceProperty = new("PosterSource");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ProtectionManagerProperty = new("ProtectionManager");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty RealTimePlaybackProperty = new("RealTimePlayback");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SourceProperty = new("Source");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty Stereo3DVideoPackingModeProperty = new("Stereo3DVideoPackingMode");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty Stereo3DVideoRenderModeProperty = new("Stereo3DVideoRenderMode");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty StretchProperty = new("Stretch");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty VolumeProperty = new("Volume");
+		public MediaTransportControls TransportControls { get; set; }
+	}
+	public class MediaPlayerElement : Control
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AreTransportControlsEnabledProperty = new("AreTransportControlsEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AutoPlayProperty = new("AutoPlay");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsFullWindowProperty = new("IsFullWindow");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MediaPlayerProperty = new("MediaPlayer");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PosterSourceProperty = new("PosterSource");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SourceProperty = new("Source");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty StretchProperty = new("Stretch");
+		public MediaTransportControls TransportControls { get; set; }
+	}
+	public class MediaPlayerPresenter : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsFullWindowProperty = new("IsFullWindow");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MediaPlayerProperty = new("MediaPlayer");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty StretchProperty = new("Stretch");
+	}
 	public class MediaTransportControls : Control
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty FastPlayFallbackBehaviourProperty = new("FastPlayFallbackBehaviour");
@@ -638,7 +900,45 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public ItemCollection Items { get; }
 	}
-	public class NavigationView : ContentControl { }
+	public class NavigationView : ContentControl
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AlwaysShowHeaderProperty = new("AlwaysShowHeader");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AutoSuggestBoxProperty = new("AutoSuggestBox");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CompactModeThresholdWidthProperty = new("CompactModeThresholdWidth");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CompactPaneLengthProperty = new("CompactPaneLength");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentOverlayProperty = new("ContentOverlay");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DisplayModeProperty = new("DisplayMode");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ExpandedModeThresholdWidthProperty = new("ExpandedModeThresholdWidth");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HeaderProperty = new("Header");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HeaderTemplateProperty = new("HeaderTemplate");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsBackButtonVisibleProperty = new("IsBackButtonVisible");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsBackEnabledProperty = new("IsBackEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsPaneOpenProperty = new("IsPaneOpen");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsPaneToggleButtonVisibleProperty = new("IsPaneToggleButtonVisible");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsPaneVisibleProperty = new("IsPaneVisible");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsSettingsVisibleProperty = new("IsSettingsVisible");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MenuItemContainerStyleProperty = new("MenuItemContainerStyle");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MenuItemContainerStyleSelectorProperty = new("MenuItemContainerStyleSelector");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MenuItemsProperty = new("MenuItems");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MenuItemsSourceProperty = new("MenuItemsSource");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MenuItemTemplateProperty = new("MenuItemTemplate");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MenuItemTemplateSelectorProperty = new("MenuItemTemplateSelector");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OpenPaneLengthProperty = new("OpenPaneLength");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OverflowLabelModeProperty = new("OverflowLabelMode");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PaneCustomContentProperty = new("PaneCustomContent");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PaneDisplayModeProperty = new("PaneDisplayMode");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PaneFooterProperty = new("PaneFooter");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PaneHeaderProperty = new("PaneHeader");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PaneTitleProperty = new("PaneTitle");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PaneToggleButtonStyleProperty = new("PaneToggleButtonStyle");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedItemProperty = new("SelectedItem");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectionFollowsFocusProperty = new("SelectionFollowsFocus");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SettingsItemProperty = new("SettingsItem");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ShoulderNavigationEnabledProperty = new("ShoulderNavigationEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TemplateSettingsProperty = new("TemplateSettings");
+	}
+	public class NavigationViewBackButtonVisible { }
+	public class NavigationViewDisplayMode { }
 	public class NavigationViewItem : NavigationViewItemBase
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty CompactPaneLengthProperty = new("CompactPaneLength");
@@ -649,6 +949,10 @@ namespace Windows.UI.Xaml.Controls
 	public class NavigationViewItemHeader : NavigationViewItemBase { }
 	public class NavigationViewItemSeparator : NavigationViewItemBase { }
 	public class NavigationViewList : ListView { }
+	public class NavigationViewOverflowLabelMode { }
+	public class NavigationViewPaneDisplayMode { }
+	public class NavigationViewSelectionFollowsFocus { }
+	public class NavigationViewShoulderNavigationEnabled { }
 	public class NavigationViewTemplateSettings : global::Windows.UI.Xaml.DependencyObject
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty BackButtonVisibilityProperty = new("BackButtonVisibility");
@@ -785,7 +1089,10 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly global::Windows.UI.Xaml.DependencyProperty IsActiveProperty = new("IsActive");
 		public global::Windows.UI.Xaml.Controls.Primitives.ProgressRingTemplateSettings TemplateSettings { get; }
 	}
-	public class RadioButton : global::Windows.UI.Xaml.Controls.Primitives.ToggleButton { }
+	public class RadioButton : global::Windows.UI.Xaml.Controls.Primitives.ToggleButton
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty GroupNameProperty = new("GroupName");
+	}
 	public class RatingControl : Control
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty CaptionProperty = new("Caption");
@@ -909,6 +1216,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly global::Windows.UI.Xaml.DependencyProperty MinHeightProperty = new("MinHeight");
 		public double ActualHeight { get; }
 	}
+	public class RowDefinitionCollection { }
 	public class ScrollBarVisibility { }
 	public class ScrollContentPresenter : ContentPresenter
 	{
@@ -1052,6 +1360,7 @@ namespace Windows.UI.Xaml.Controls
 		public global::System.Boolean AreHorizontalSnapPointsRegular { get; }
 		public global::System.Boolean AreVerticalSnapPointsRegular { get; }
 	}
+	public class StretchDirection { }
 	public class StyleSelector { }
 	public class SwapChainBackgroundPanel : Grid { }
 	public class SwapChainPanel : Grid
@@ -1059,6 +1368,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly global::Windows.UI.Xaml.DependencyProperty CompositionScaleXProperty = new("CompositionScaleX");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty CompositionScaleYProperty = new("CompositionScaleY");
 	}
+	public class SwipeBehaviorOnInvoked { }
 	public class SwipeControl : ContentControl
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty BottomItemsProperty = new("BottomItems");
@@ -1066,11 +1376,67 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly global::Windows.UI.Xaml.DependencyProperty RightItemsProperty = new("RightItems");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty TopItemsProperty = new("TopItems");
 	}
-	public class SwipeItem : global::Windows.UI.Xaml.DependencyObject { }
-	public class SwipeItems : global::Windows.UI.Xaml.DependencyObject { }
-	public class SymbolIcon : IconElement { }
-	public class SymbolIconSource : IconSource { }
-	public class TextBlock : global::Windows.UI.Xaml.FrameworkElement { }
+	public class SwipeItem : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty BackgroundProperty = new("Background");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty BehaviorOnInvokedProperty = new("BehaviorOnInvoked");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CommandParameterProperty = new("CommandParameter");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CommandProperty = new("Command");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ForegroundProperty = new("Foreground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IconSourceProperty = new("IconSource");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TextProperty = new("Text");
+	}
+	public class SwipeItems : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ModeProperty = new("Mode");
+	}
+	public class SwipeMode { }
+	public class Symbol { }
+	public class SymbolIcon : IconElement
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SymbolProperty = new("Symbol");
+	}
+	public class SymbolIconSource : IconSource
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SymbolProperty = new("Symbol");
+	}
+	public class TextBlock : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CharacterSpacingProperty = new("CharacterSpacing");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontFamilyProperty = new("FontFamily");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontSizeProperty = new("FontSize");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontStretchProperty = new("FontStretch");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontStyleProperty = new("FontStyle");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontWeightProperty = new("FontWeight");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ForegroundProperty = new("Foreground");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HorizontalTextAlignmentProperty = new("HorizontalTextAlignment");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsColorFontEnabledProperty = new("IsColorFontEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsTextScaleFactorEnabledProperty = new("IsTextScaleFactorEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsTextSelectionEnabledProperty = new("IsTextSelectionEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsTextTrimmedProperty = new("IsTextTrimmed");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty LineHeightProperty = new("LineHeight");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty LineStackingStrategyProperty = new("LineStackingStrategy");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MaxLinesProperty = new("MaxLines");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OpticalMarginAlignmentProperty = new("OpticalMarginAlignment");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PaddingProperty = new("Padding");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectedTextProperty = new("SelectedText");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectionFlyoutProperty = new("SelectionFlyout");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty SelectionHighlightColorProperty = new("SelectionHighlightColor");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TextAlignmentProperty = new("TextAlignment");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TextDecorationsProperty = new("TextDecorations");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TextLineBoundsProperty = new("TextLineBounds");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TextProperty = new("Text");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TextReadingOrderProperty = new("TextReadingOrder");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TextTrimmingProperty = new("TextTrimming");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TextWrappingProperty = new("TextWrapping");
+		public double BaselineOffset { get; }
+		public global::Windows.UI.Xaml.Documents.TextPointer ContentEnd { get; }
+		public global::Windows.UI.Xaml.Documents.TextPointer ContentStart { get; }
+		public global::Windows.UI.Xaml.Documents.InlineCollection Inlines { get; }
+		public global::Windows.UI.Xaml.Documents.TextPointer SelectionEnd { get; }
+		public global::Windows.UI.Xaml.Documents.TextPointer SelectionStart { get; }
+		public global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Documents.TextHighlighter> TextHighlighters { get; }
+	}
 	public class TextBox : Control
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty AcceptsReturnProperty = new("AcceptsReturn");
@@ -1201,17 +1567,48 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly global::Windows.UI.Xaml.DependencyProperty ItemsSourceProperty = new("ItemsSource");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty TreeViewItemTemplateSettingsProperty = new("TreeViewItemTemplateSettings");
 	}
-	public class TreeViewItemTemplateSettings : global::Windows.UI.Xaml.DependencyObject { }
+	public class TreeViewItemTemplateSettings : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CollapsedGlyphVisibilityProperty = new("CollapsedGlyphVisibility");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DragItemsCountProperty = new("DragItemsCount");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ExpandedGlyphVisibilityProperty = new("ExpandedGlyphVisibility");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IndentationProperty = new("Indentation");
+	}
 	public class TreeViewList : ListView { }
-	public class TreeViewNode : global::Windows.UI.Xaml.DependencyObject { }
+	public class TreeViewNode : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentProperty = new("Content");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DepthProperty = new("Depth");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HasChildrenProperty = new("HasChildren");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsExpandedProperty = new("IsExpanded");
+		public global::System.Collections.Generic.IList<TreeViewNode> Children { get; }
+		public bool HasUnrealizedChildren { get; set; }
+		public TreeViewNode Parent { get; }
+	}
 	public class TreeViewSelectionMode { }
 	public class UIElementCollection { }
 	public class UserControl : ContentControl { }
-	public class VariableSizedWrapGrid : Panel { }
+	public class VariableSizedWrapGrid : Panel
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty HorizontalChildrenAlignmentProperty = new("HorizontalChildrenAlignment");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ItemHeightProperty = new("ItemHeight");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ItemWidthProperty = new("ItemWidth");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty MaximumRowsOrColumnsProperty = new("MaximumRowsOrColumns");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OrientationProperty = new("Orientation");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty VerticalChildrenAlignmentProperty = new("VerticalChildrenAlignment");
+	}
 	public class View { }
-	public class Viewbox : global::Windows.UI.Xaml.FrameworkElement { }
+	public class Viewbox : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty StretchDirectionProperty = new("StretchDirection");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty StretchProperty = new("Stretch");
+		public global::Windows.UI.Xaml.UIElement Child { get; set; }
+	}
 	public class VirtualizationMode { }
-	public class VirtualizingPanel : Panel { }
+	public class VirtualizingPanel : Panel
+	{
+		public ItemContainerGenerator ItemContainerGenerator { get; }
+	}
 	public class VirtualizingStackPanel : global::Windows.UI.Xaml.Controls.Primitives.OrientedVirtualizingPanel
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty AreScrollSnapPointsRegularProperty = new("AreScrollSnapPointsRegular");

@@ -27,6 +27,7 @@ namespace Windows.UI.Xaml.Data
 		public static readonly global::Windows.UI.Xaml.DependencyProperty ViewProperty = new("View");
 	}
 	public interface ICollectionView { }
+	public class ItemIndexRange { }
 	public interface IValueConverter { }
 	public class RelativeSource { }
 	public class TemplateBinding : Binding { }

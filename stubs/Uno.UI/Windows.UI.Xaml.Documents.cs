@@ -13,9 +13,34 @@ namespace Windows.UI.Xaml.Documents
 	public class BlockCollection : global::Windows.UI.Xaml.DependencyObjectCollectionBase { }
 	public class Bold : Span { }
 	public class ContactContentLinkProvider : ContentLinkProvider { }
-	public class ContentLink : Inline { }
+	public class ContentLink : Inline
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty BackgroundProperty = new("Background");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CursorProperty = new("Cursor");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ElementSoundModeProperty = new("ElementSoundMode");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FocusStateProperty = new("FocusState");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty InfoProperty = new("Info");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsTabStopProperty = new("IsTabStop");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TabIndexProperty = new("TabIndex");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty XYFocusDownProperty = new("XYFocusDown");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty XYFocusLeftProperty = new("XYFocusLeft");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty XYFocusRightProperty = new("XYFocusRight");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty XYFocusUpProperty = new("XYFocusUp");
+	}
 	public class ContentLinkProvider : global::Windows.UI.Xaml.DependencyObject { }
-	public class Glyphs : global::Windows.UI.Xaml.FrameworkElement { }
+	public class Glyphs : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ColorFontPaletteIndexProperty = new("ColorFontPaletteIndex");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FillProperty = new("Fill");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontRenderingEmSizeProperty = new("FontRenderingEmSize");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FontUriProperty = new("FontUri");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IndicesProperty = new("Indices");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty IsColorFontEnabledProperty = new("IsColorFontEnabled");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OriginXProperty = new("OriginX");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OriginYProperty = new("OriginY");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty StyleSimulationsProperty = new("StyleSimulations");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty UnicodeStringProperty = new("UnicodeString");
+	}
 	public class Hyperlink : Span
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty ElementSoundModeProperty = new("ElementSoundMode");
@@ -24,13 +49,9 @@ namespace Windows.UI.Xaml.Documents
 		public static readonly global::Windows.UI.Xaml.DependencyProperty NavigateUriProperty = new("NavigateUri");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty NavigationTargetProperty = new("NavigationTarget");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty TabIndexProperty = new("TabIndex");
-		public static readonly global::Windows.UI.Xaml.DependencyProperty XYFocusDownNavigationStrategyProperty = new("XYFocusDownNavigationStrategy");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty XYFocusDownProperty = new("XYFocusDown");
-		public static readonly global::Windows.UI.Xaml.DependencyProperty XYFocusLeftNavigationStrategyProperty = new("XYFocusLeftNavigationStrategy");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty XYFocusLeftProperty = new("XYFocusLeft");
-		public static readonly global::Windows.UI.Xaml.DependencyProperty XYFocusRightNavigationStrategyProperty = new("XYFocusRightNavigationStrategy");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty XYFocusRightProperty = new("XYFocusRight");
-		public static readonly global::Windows.UI.Xaml.DependencyProperty XYFocusUpNavigationStrategyProperty = new("XYFocusUpNavigationStrategy");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty XYFocusUpProperty = new("XYFocusUp");
 		public UnderlineStyle UnderlineStyle { get; set; }
 	}

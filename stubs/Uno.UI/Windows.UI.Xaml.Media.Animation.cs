@@ -57,16 +57,35 @@ namespace Windows.UI.Xaml.Media.Animation
 	public class DiscreteDoubleKeyFrame : DoubleKeyFrame { }
 	public class DiscreteObjectKeyFrame : ObjectKeyFrame { }
 	public class DiscretePointKeyFrame : PointKeyFrame { }
-	public class DoubleAnimation : Timeline { }
-	public class DoubleAnimationUsingKeyFrames : Timeline { }
+	public class DoubleAnimation : Timeline
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ByProperty = new("By");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty EasingFunctionProperty = new("EasingFunction");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty EnableDependentAnimationProperty = new("EnableDependentAnimation");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FromProperty = new("From");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ToProperty = new("To");
+	}
+	public class DoubleAnimationUsingKeyFrames : Timeline
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty EnableDependentAnimationProperty = new("EnableDependentAnimation");
+		public DoubleKeyFrameCollection KeyFrames { get; }
+	}
 	public class DoubleKeyFrame : global::Windows.UI.Xaml.DependencyObject
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty KeyTimeProperty = new("KeyTime");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty ValueProperty = new("Value");
 	}
 	public class DoubleKeyFrameCollection : global::Windows.UI.Xaml.DependencyObjectCollectionBase { }
-	public class DragItemThemeAnimation : Timeline { }
-	public class DragOverThemeAnimation : Timeline { }
+	public class DragItemThemeAnimation : Timeline
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TargetNameProperty = new("TargetName");
+	}
+	public class DragOverThemeAnimation : Timeline
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty DirectionProperty = new("Direction");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TargetNameProperty = new("TargetName");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ToOffsetProperty = new("ToOffset");
+	}
 	public class DrillInNavigationTransitionInfo : NavigationTransitionInfo { }
 	public class DrillInThemeAnimation : Timeline
 	{
@@ -157,7 +176,11 @@ namespace Windows.UI.Xaml.Media.Animation
 		public static readonly global::Windows.UI.Xaml.DependencyProperty EnableDependentAnimationProperty = new("EnableDependentAnimation");
 		public ObjectKeyFrameCollection KeyFrames { get; }
 	}
-	public class ObjectKeyFrame : global::Windows.UI.Xaml.DependencyObject { }
+	public class ObjectKeyFrame : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty KeyTimeProperty = new("KeyTime");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ValueProperty = new("Value");
+	}
 	public class ObjectKeyFrameCollection : global::Windows.UI.Xaml.DependencyObjectCollectionBase { }
 	public class PaneThemeTransition : Transition
 	{
@@ -192,7 +215,11 @@ namespace Windows.UI.Xaml.Media.Animation
 		public static readonly global::Windows.UI.Xaml.DependencyProperty TargetNameProperty = new("TargetName");
 		public string TargetName { get; }
 	}
-	public class PointKeyFrame : global::Windows.UI.Xaml.DependencyObject { }
+	public class PointKeyFrame : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty KeyTimeProperty = new("KeyTime");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ValueProperty = new("Value");
+	}
 	public class PointKeyFrameCollection { }
 	public class PopInThemeAnimation : Timeline
 	{
@@ -250,11 +277,45 @@ namespace Windows.UI.Xaml.Media.Animation
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty KeySplineProperty = new("KeySpline");
 	}
-	public class SplitCloseThemeAnimation : Timeline { }
-	public class SplitOpenThemeAnimation : Timeline { }
-	public class Storyboard : Timeline { }
+	public class SplitCloseThemeAnimation : Timeline
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ClosedLengthProperty = new("ClosedLength");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ClosedTargetNameProperty = new("ClosedTargetName");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ClosedTargetProperty = new("ClosedTarget");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentTargetNameProperty = new("ContentTargetName");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentTargetProperty = new("ContentTarget");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentTranslationDirectionProperty = new("ContentTranslationDirection");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentTranslationOffsetProperty = new("ContentTranslationOffset");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OffsetFromCenterProperty = new("OffsetFromCenter");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OpenedLengthProperty = new("OpenedLength");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OpenedTargetNameProperty = new("OpenedTargetName");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OpenedTargetProperty = new("OpenedTarget");
+	}
+	public class SplitOpenThemeAnimation : Timeline
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ClosedLengthProperty = new("ClosedLength");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ClosedTargetNameProperty = new("ClosedTargetName");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ClosedTargetProperty = new("ClosedTarget");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentTargetNameProperty = new("ContentTargetName");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentTargetProperty = new("ContentTarget");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentTranslationDirectionProperty = new("ContentTranslationDirection");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ContentTranslationOffsetProperty = new("ContentTranslationOffset");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OffsetFromCenterProperty = new("OffsetFromCenter");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OpenedLengthProperty = new("OpenedLength");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OpenedTargetNameProperty = new("OpenedTargetName");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty OpenedTargetProperty = new("OpenedTarget");
+	}
+	public class Storyboard : Timeline
+	{
+		public TimelineCollection Children { get; }
+	}
 	public class SuppressNavigationTransitionInfo : NavigationTransitionInfo { }
-	public class SwipeBackThemeAnimation : Timeline { }
+	public class SwipeBackThemeAnimation : Timeline
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FromHorizontalOffsetProperty = new("FromHorizontalOffset");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FromVerticalOffsetProperty = new("FromVerticalOffset");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TargetNameProperty = new("TargetName");
+	}
 	public class SwipeHintThemeAnimation : Timeline
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty TargetNameProperty = new("TargetName");

@@ -20,6 +20,8 @@ namespace Windows.UI.Xaml.Media
 		public static readonly global::Windows.UI.Xaml.DependencyProperty SizeProperty = new("Size");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty SweepDirectionProperty = new("SweepDirection");
 	}
+	public class AudioCategory { }
+	public class AudioDeviceType { }
 	public class BezierSegment : PathSegment
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty Point1Property = new("Point1");
@@ -48,6 +50,8 @@ namespace Windows.UI.Xaml.Media
 		public static readonly global::Windows.UI.Xaml.DependencyProperty TranslateXProperty = new("TranslateX");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty TranslateYProperty = new("TranslateY");
 	}
+	public class DoubleCollection { }
+	public class ElementCompositeMode { }
 	public class EllipseGeometry : Geometry
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty CenterProperty = new("Center");
@@ -126,6 +130,7 @@ namespace Windows.UI.Xaml.Media
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty MatrixProperty = new("Matrix");
 	}
+	public class MediaElementState { }
 	public class PathFigure : global::Windows.UI.Xaml.DependencyObject
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty IsClosedProperty = new("IsClosed");
@@ -141,17 +146,61 @@ namespace Windows.UI.Xaml.Media
 	}
 	public class PathSegment : global::Windows.UI.Xaml.DependencyObject { }
 	public class PathSegmentCollection : global::Windows.UI.Xaml.DependencyObjectCollectionBase { }
-	public class PlaneProjection : Projection { }
-	public class PolyBezierSegment : PathSegment { }
-	public class PolyLineSegment : PathSegment { }
-	public class PolyQuadraticBezierSegment : PathSegment { }
+	public class PenLineCap { }
+	public class PenLineJoin { }
+	public class PlaneProjection : Projection
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CenterOfRotationXProperty = new("CenterOfRotationX");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CenterOfRotationYProperty = new("CenterOfRotationY");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CenterOfRotationZProperty = new("CenterOfRotationZ");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty GlobalOffsetXProperty = new("GlobalOffsetX");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty GlobalOffsetYProperty = new("GlobalOffsetY");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty GlobalOffsetZProperty = new("GlobalOffsetZ");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty LocalOffsetXProperty = new("LocalOffsetX");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty LocalOffsetYProperty = new("LocalOffsetY");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty LocalOffsetZProperty = new("LocalOffsetZ");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ProjectionMatrixProperty = new("ProjectionMatrix");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty RotationXProperty = new("RotationX");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty RotationYProperty = new("RotationY");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty RotationZProperty = new("RotationZ");
+	}
+	public class PointCollection { }
+	public class PolyBezierSegment : PathSegment
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PointsProperty = new("Points");
+	}
+	public class PolyLineSegment : PathSegment
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PointsProperty = new("Points");
+	}
+	public class PolyQuadraticBezierSegment : PathSegment
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty PointsProperty = new("Points");
+	}
 	public class Projection : global::Windows.UI.Xaml.DependencyObject { }
-	public class QuadraticBezierSegment : PathSegment { }
-	public class RectangleGeometry : Geometry { }
+	public class QuadraticBezierSegment : PathSegment
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty Point1Property = new("Point1");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty Point2Property = new("Point2");
+	}
+	public class RectangleGeometry : Geometry
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty RectProperty = new("Rect");
+	}
 	public class RevealBackgroundBrush : RevealBrush { }
 	public class RevealBorderBrush : RevealBrush { }
-	public class RevealBrush : XamlCompositionBrushBase { }
-	public class RotateTransform : Transform { }
+	public class RevealBrush : XamlCompositionBrushBase
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AlwaysUseFallbackProperty = new("AlwaysUseFallback");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty ColorProperty = new("Color");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty TargetThemeProperty = new("TargetTheme");
+	}
+	public class RotateTransform : Transform
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty AngleProperty = new("Angle");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CenterXProperty = new("CenterX");
+		public static readonly global::Windows.UI.Xaml.DependencyProperty CenterYProperty = new("CenterY");
+	}
 	public class ScaleTransform : Transform
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty CenterXProperty = new("CenterX");
@@ -159,6 +208,7 @@ namespace Windows.UI.Xaml.Media
 		public static readonly global::Windows.UI.Xaml.DependencyProperty ScaleXProperty = new("ScaleX");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty ScaleYProperty = new("ScaleY");
 	}
+	public class Shadow { }
 	public class SkewTransform : Transform
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty AngleXProperty = new("AngleX");
@@ -170,7 +220,10 @@ namespace Windows.UI.Xaml.Media
 	{
 		public static readonly global::Windows.UI.Xaml.DependencyProperty ColorProperty = new("Color");
 	}
+	public class Stereo3DVideoPackingMode { }
+	public class Stereo3DVideoRenderMode { }
 	public class Stretch { }
+	public class StyleSimulations { }
 	public class SweepDirection { }
 	public class TileBrush : Brush
 	{
@@ -184,6 +237,7 @@ namespace Windows.UI.Xaml.Media
 		public static readonly global::Windows.UI.Xaml.DependencyProperty TimeProperty = new("Time");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty TypeProperty = new("Type");
 	}
+	public class TimelineMarkerCollection { }
 	public class Transform : GeneralTransform { }
 	public class TransformCollection { }
 	public class TransformGroup : Transform
@@ -196,7 +250,10 @@ namespace Windows.UI.Xaml.Media
 		public static readonly global::Windows.UI.Xaml.DependencyProperty XProperty = new("X");
 		public static readonly global::Windows.UI.Xaml.DependencyProperty YProperty = new("Y");
 	}
-	public class XamlCompositionBrushBase : Brush { }
+	public class XamlCompositionBrushBase : Brush
+	{
+		public static readonly global::Windows.UI.Xaml.DependencyProperty FallbackColorProperty = new("FallbackColor");
+	}
 	public class XamlLight : global::Windows.UI.Xaml.DependencyObject
 	{
 		public global::Windows.UI.Composition.CompositionLight CompositionLight { get; set; }

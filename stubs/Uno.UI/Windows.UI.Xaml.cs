@@ -38,9 +38,39 @@ namespace Windows.UI.Xaml
 		public static readonly DependencyProperty MinWindowHeightProperty = new("MinWindowHeight");
 		public static readonly DependencyProperty MinWindowWidthProperty = new("MinWindowWidth");
 	}
+	public class ApplicationTheme { }
 	public class AttachedDependencyObject : DependencyObject { }
 	public class BrushTransition { }
-	public class ColorPaletteResources : ResourceDictionary { }
+	public class ColorPaletteResources : ResourceDictionary
+	{
+		public global::Windows.UI.Color? Accent { get; set; }
+		public global::Windows.UI.Color? AltHigh { get; set; }
+		public global::Windows.UI.Color? AltLow { get; set; }
+		public global::Windows.UI.Color? AltMedium { get; set; }
+		public global::Windows.UI.Color? AltMediumHigh { get; set; }
+		public global::Windows.UI.Color? AltMediumLow { get; set; }
+		public global::Windows.UI.Color? BaseHigh { get; set; }
+		public global::Windows.UI.Color? BaseLow { get; set; }
+		public global::Windows.UI.Color? BaseMedium { get; set; }
+		public global::Windows.UI.Color? BaseMediumHigh { get; set; }
+		public global::Windows.UI.Color? BaseMediumLow { get; set; }
+		public global::Windows.UI.Color? ChromeAltLow { get; set; }
+		public global::Windows.UI.Color? ChromeBlackHigh { get; set; }
+		public global::Windows.UI.Color? ChromeBlackLow { get; set; }
+		public global::Windows.UI.Color? ChromeBlackMedium { get; set; }
+		public global::Windows.UI.Color? ChromeBlackMediumLow { get; set; }
+		public global::Windows.UI.Color? ChromeDisabledHigh { get; set; }
+		public global::Windows.UI.Color? ChromeDisabledLow { get; set; }
+		public global::Windows.UI.Color? ChromeGray { get; set; }
+		public global::Windows.UI.Color? ChromeHigh { get; set; }
+		public global::Windows.UI.Color? ChromeLow { get; set; }
+		public global::Windows.UI.Color? ChromeMedium { get; set; }
+		public global::Windows.UI.Color? ChromeMediumLow { get; set; }
+		public global::Windows.UI.Color? ChromeWhite { get; set; }
+		public global::Windows.UI.Color? ErrorText { get; set; }
+		public global::Windows.UI.Color? ListLow { get; set; }
+		public global::Windows.UI.Color? ListMedium { get; set; }
+	}
 	public class CornerRadius { }
 	public class DataTemplate : FrameworkTemplate
 	{
@@ -49,6 +79,7 @@ namespace Windows.UI.Xaml
 	public class DependencyObjectCollection : DependencyObjectCollectionBase { }
 	public class DependencyObjectCollectionBase : DependencyObject { }
 	public class Duration { }
+	public class ElementHighContrastAdjustment { }
 	public class ElementSoundMode { }
 	public class ElementStub : FrameworkElement
 	{
@@ -110,8 +141,14 @@ namespace Windows.UI.Xaml
 	{
 		public string Path { get; }
 	}
-	public class ResourceDictionary : DependencyObject { }
+	public class ResourceDictionary : DependencyObject
+	{
+		public global::System.Collections.Generic.IList<ResourceDictionary> MergedDictionaries { get; }
+		public global::System.Uri Source { get; set; }
+		public global::System.Collections.Generic.IDictionary<object, object> ThemeDictionaries { get; }
+	}
 	public class RoutedEvent { }
+	public class ScalarTransition { }
 	public class Setter : SetterBase
 	{
 		public DependencyProperty Property { get; set; }
@@ -131,7 +168,13 @@ namespace Windows.UI.Xaml
 		public static readonly DependencyProperty IsActiveProperty = new("IsActive");
 	}
 	public class StateTriggerBase : DependencyObject { }
-	public class Style : DependencyObject { }
+	public class Style : DependencyObject
+	{
+		public Style BasedOn { get; set; }
+		public bool IsSealed { get; }
+		public SetterBaseCollection Setters { get; }
+		public global::System.Type TargetType { get; set; }
+	}
 	public class TargetPropertyPath { }
 	public class TextAlignment { }
 	public class TextLineBounds { }
@@ -143,11 +186,76 @@ namespace Windows.UI.Xaml
 	public class TriggerActionCollection { }
 	public class TriggerBase : DependencyObject { }
 	public class TriggerCollection { }
-	public class UIElement : DependencyObject { }
+	public class UIElement : DependencyObject
+	{
+		public static readonly DependencyProperty AllowDropProperty = new("AllowDrop");
+		public static readonly DependencyProperty CacheModeProperty = new("CacheMode");
+		public static readonly DependencyProperty CanBeScrollAnchorProperty = new("CanBeScrollAnchor");
+		public static readonly DependencyProperty CanDragProperty = new("CanDrag");
+		public static readonly DependencyProperty ClipProperty = new("Clip");
+		public static readonly DependencyProperty CompositeModeProperty = new("CompositeMode");
+		public static readonly DependencyProperty ContextFlyoutProperty = new("ContextFlyout");
+		public static readonly DependencyProperty HighContrastAdjustmentProperty = new("HighContrastAdjustment");
+		public static readonly DependencyProperty IsDoubleTapEnabledProperty = new("IsDoubleTapEnabled");
+		public static readonly DependencyProperty IsHitTestVisibleProperty = new("IsHitTestVisible");
+		public static readonly DependencyProperty IsHoldingEnabledProperty = new("IsHoldingEnabled");
+		public static readonly DependencyProperty IsRightTapEnabledProperty = new("IsRightTapEnabled");
+		public static readonly DependencyProperty IsTapEnabledProperty = new("IsTapEnabled");
+		public static readonly DependencyProperty KeyboardAcceleratorPlacementModeProperty = new("KeyboardAcceleratorPlacementMode");
+		public static readonly DependencyProperty KeyboardAcceleratorPlacementTargetProperty = new("KeyboardAcceleratorPlacementTarget");
+		public static readonly DependencyProperty KeyTipTargetProperty = new("KeyTipTarget");
+		public static readonly DependencyProperty LightsProperty = new("Lights");
+		public static readonly DependencyProperty ManipulationModeProperty = new("ManipulationMode");
+		public static readonly DependencyProperty OpacityProperty = new("Opacity");
+		public static readonly DependencyProperty PointerCapturesProperty = new("PointerCaptures");
+		public static readonly DependencyProperty ProjectionProperty = new("Projection");
+		public static readonly DependencyProperty RenderTransformOriginProperty = new("RenderTransformOrigin");
+		public static readonly DependencyProperty RenderTransformProperty = new("RenderTransform");
+		public static readonly DependencyProperty ShadowProperty = new("Shadow");
+		public static readonly DependencyProperty TabFocusNavigationProperty = new("TabFocusNavigation");
+		public static readonly DependencyProperty Transform3DProperty = new("Transform3D");
+		public static readonly DependencyProperty UseLayoutRoundingProperty = new("UseLayoutRounding");
+		public static readonly DependencyProperty VisibilityProperty = new("Visibility");
+		public static readonly DependencyProperty XYFocusDownNavigationStrategyProperty = new("XYFocusDownNavigationStrategy");
+		public static readonly DependencyProperty XYFocusKeyboardNavigationProperty = new("XYFocusKeyboardNavigation");
+		public static readonly DependencyProperty XYFocusLeftNavigationStrategyProperty = new("XYFocusLeftNavigationStrategy");
+		public static readonly DependencyProperty XYFocusRightNavigationStrategyProperty = new("XYFocusRightNavigationStrategy");
+		public static readonly DependencyProperty XYFocusUpNavigationStrategyProperty = new("XYFocusUpNavigationStrategy");
+		public global::System.Numerics.Vector3 ActualOffset { get; }
+		public global::System.Numerics.Vector2 ActualSize { get; }
+		public global::System.Numerics.Vector3 CenterPoint { get; set; }
+		public global::Windows.Foundation.Size DesiredSize { get; }
+		public global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Input.KeyboardAccelerator> KeyboardAccelerators { get; }
+		public ScalarTransition OpacityTransition { get; set; }
+		public global::Windows.Foundation.Size RenderSize { get; }
+		public float Rotation { get; set; }
+		public global::System.Numerics.Vector3 RotationAxis { get; set; }
+		public ScalarTransition RotationTransition { get; set; }
+		public global::System.Numerics.Vector3 Scale { get; set; }
+		public Vector3Transition ScaleTransition { get; set; }
+		public global::System.Numerics.Matrix4x4 TransformMatrix { get; set; }
+		public global::System.Numerics.Vector3 Translation { get; set; }
+		public Vector3Transition TranslationTransition { get; set; }
+		public global::Windows.UI.UIContext UIContext { get; }
+		public XamlRoot XamlRoot { get; set; }
+	}
+	public class Vector3Transition { }
 	public class VerticalAlignment { }
 	public class Visibility { }
-	public class VisualState : DependencyObject { }
-	public class VisualStateGroup : DependencyObject { }
+	public class VisualState : DependencyObject
+	{
+		public string Name { get; }
+		public SetterBaseCollection Setters { get; }
+		public global::System.Collections.Generic.IList<StateTriggerBase> StateTriggers { get; }
+		public global::Windows.UI.Xaml.Media.Animation.Storyboard Storyboard { get; set; }
+	}
+	public class VisualStateGroup : DependencyObject
+	{
+		public VisualState CurrentState { get; }
+		public string Name { get; }
+		public global::System.Collections.Generic.IList<VisualState> States { get; }
+		public global::System.Collections.Generic.IList<VisualTransition> Transitions { get; }
+	}
 	public class VisualStateManager : DependencyObject { }
 	public class VisualTransition : DependencyObject
 	{
@@ -157,4 +265,5 @@ namespace Windows.UI.Xaml
 		public global::Windows.UI.Xaml.Media.Animation.EasingFunctionBase GeneratedEasingFunction { get; set; }
 		public string To { get; set; }
 	}
+	public class XamlRoot { }
 }

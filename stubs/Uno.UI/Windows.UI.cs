@@ -2,4 +2,5 @@
 namespace Windows.UI
 {
 	public struct Color { }
+	public class UIContext { }
 }

@@ -1,0 +1,52 @@
+namespace UnoBrotli.Wasm
+{
+	internal static class MetadataBuilder_117
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(12, typeof(Windows.UI.Xaml.Automation.Peers.ScrollViewerAutomationPeer));
+
+			MetadataBuilder_042.Build(bindableType);
+
+			bindableType.AddProperty("HorizontalScrollPercent", typeof(double), GetHorizontalScrollPercent, null);
+			bindableType.AddProperty("HorizontalViewSize", typeof(double), GetHorizontalViewSize, null);
+			bindableType.AddProperty("HorizontallyScrollable", typeof(bool), GetHorizontallyScrollable, null);
+			bindableType.AddProperty("VerticalScrollPercent", typeof(double), GetVerticalScrollPercent, null);
+			bindableType.AddProperty("VerticalViewSize", typeof(double), GetVerticalViewSize, null);
+			bindableType.AddProperty("VerticallyScrollable", typeof(bool), GetVerticallyScrollable, null);
+			return bindableType;
+		}
+
+		private static object GetHorizontalScrollPercent(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return ((Windows.UI.Xaml.Automation.Peers.ScrollViewerAutomationPeer)instance).HorizontalScrollPercent;
+		}
+
+		private static object GetHorizontalViewSize(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return ((Windows.UI.Xaml.Automation.Peers.ScrollViewerAutomationPeer)instance).HorizontalViewSize;
+		}
+
+		private static object GetHorizontallyScrollable(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return ((Windows.UI.Xaml.Automation.Peers.ScrollViewerAutomationPeer)instance).HorizontallyScrollable;
+		}
+
+		private static object GetVerticalScrollPercent(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return ((Windows.UI.Xaml.Automation.Peers.ScrollViewerAutomationPeer)instance).VerticalScrollPercent;
+		}
+
+		private static object GetVerticalViewSize(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return ((Windows.UI.Xaml.Automation.Peers.ScrollViewerAutomationPeer)instance).VerticalViewSize;
+		}
+
+		private static object GetVerticallyScrollable(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return ((Windows.UI.Xaml.Automation.Peers.ScrollViewerAutomationPeer)instance).VerticallyScrollable;
+		}
+	}
+}

@@ -1,0 +1,26 @@
+namespace UnoBrotli.Wasm
+{
+	internal static class MetadataBuilder_175
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(131, typeof(Windows.UI.Xaml.Controls.DropDownButton));
+
+			MetadataBuilder_134.Build(bindableType);
+
+			if (parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+			return bindableType;
+		}
+
+		private static object CreateInstance()
+		{
+			return new Windows.UI.Xaml.Controls.DropDownButton();
+		}
+	}
+}

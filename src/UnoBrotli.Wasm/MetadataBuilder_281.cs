@@ -1,0 +1,37 @@
+namespace UnoBrotli.Wasm
+{
+	internal static class MetadataBuilder_281
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(90, typeof(Windows.UI.Xaml.Controls.SymbolIcon));
+
+			MetadataBuilder_146.Build(bindableType);
+
+			if (parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+			bindableType.AddProperty("Symbol", typeof(Windows.UI.Xaml.Controls.Symbol), GetSymbol, SetSymbol);
+			return bindableType;
+		}
+
+		private static object CreateInstance()
+		{
+			return new Windows.UI.Xaml.Controls.SymbolIcon();
+		}
+
+		private static object GetSymbol(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, Windows.UI.Xaml.Controls.SymbolIcon.SymbolProperty, precedence);
+		}
+
+		private static void SetSymbol(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, Windows.UI.Xaml.Controls.SymbolIcon.SymbolProperty, value, precedence);
+		}
+	}
+}

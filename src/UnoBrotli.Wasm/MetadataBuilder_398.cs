@@ -1,0 +1,48 @@
+namespace UnoBrotli.Wasm
+{
+	internal static class MetadataBuilder_398
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(4, typeof(Windows.UI.Xaml.Documents.ContentLinkProvider));
+
+			bindableType.AddProperty("Dispatcher", typeof(Windows.UI.Core.CoreDispatcher), GetDispatcher, null);
+			bindableType.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized, null);
+			bindableType.AddProperty("DataContext", typeof(object), GetDataContext, SetDataContext);
+			bindableType.AddProperty("TemplatedParent", typeof(Windows.UI.Xaml.DependencyObject), GetTemplatedParent, SetTemplatedParent);
+			return bindableType;
+		}
+
+		private static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return ((Windows.UI.Xaml.Documents.ContentLinkProvider)instance).Dispatcher;
+		}
+
+		private static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return ((Windows.UI.Xaml.Documents.ContentLinkProvider)instance).IsStoreInitialized;
+		}
+
+		private static object GetDataContext(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, Windows.UI.Xaml.Documents.ContentLinkProvider.DataContextProperty, precedence);
+		}
+
+		private static void SetDataContext(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, Windows.UI.Xaml.Documents.ContentLinkProvider.DataContextProperty, value, precedence);
+		}
+
+		private static object GetTemplatedParent(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, Windows.UI.Xaml.Documents.ContentLinkProvider.TemplatedParentProperty, precedence);
+		}
+
+		private static void SetTemplatedParent(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, Windows.UI.Xaml.Documents.ContentLinkProvider.TemplatedParentProperty, value, precedence);
+		}
+	}
+}

@@ -1,0 +1,5 @@
+// Stand-in for the Uno Platform (no registry here serves it): only what UnoBrotli.Wasm names.
+namespace Windows.Media.Protection
+{
+	public class MediaProtectionManager { }
+}
