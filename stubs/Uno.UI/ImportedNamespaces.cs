@@ -1,3 +1,4 @@
+// Stand-in for the Uno Platform: the namespaces that UnoBrotli.Wasm only imports. The library compiles this file.
 namespace Uno.ChangeHints { }
 namespace Uno.CompilerServices { }
 namespace Uno.Conversion { }

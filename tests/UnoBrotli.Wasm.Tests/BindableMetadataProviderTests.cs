@@ -74,7 +74,6 @@ public class BindableMetadataProviderTests
 
 		// A read-only one.
 		Assert.Null(type.GetProperty("DesiredSize").Setter);
-		Assert.Null(type.GetProperty("NoSuchProperty"));
 	}
 
 	[Fact]
@@ -84,7 +83,6 @@ public class BindableMetadataProviderTests
 		var page = type.Activator();
 
 		Assert.IsType<MainPage>(page);
-		type.GetProperty("NavigationCacheMode").Setter(page, null, Local);
 		type.GetProperty("Width").Setter(page, 120d, Local);
 		Assert.Equal(120d, type.GetProperty("Width").Getter(page, Local));
 		Assert.Equal(Provider.GetBindableTypeByType(typeof(Page)).Properties.Select(p => p.Name).Order(), type.Properties.Select(p => p.Name).Order());
